@@ -25,7 +25,7 @@ namespace ScreenValidation.Tests
             var callOut = (IIlboCallOut)Load(sClassName);
             var ht = new Dictionary<string, object> { ["k"] = 1 };
             var given = ht;
-            ISessionManager manager = new SessionManager();
+            ISessionManager manager = new SessionManager(), givenManager = manager;
             IContext context = (IContext)callOut;
             Assert.True(callOut.Constructor_Start(ref ht));
             callOut.AddViewInfo_Start(ref ht);
@@ -39,7 +39,7 @@ namespace ScreenValidation.Tests
             Assert.Same(given, ht);
             Assert.Single(ht);
             Assert.Same(callOut, context);
-            Assert.IsType<SessionManager>(manager);
+            Assert.Same(givenManager, manager);
         }
 
         [Theory, InlineData("ScreenValidationObject"), InlineData("smnvwscrvaladl")]
