@@ -14,6 +14,12 @@ namespace ScreenValidation.Tests
     // their interfaces as the host does.
     public class ScreenJobTests
     {
+        // What the host hands the task hooks by ref; xunit makes a new instance for each test.
+        private ISessionManager manager = new SessionManager();
+        private IMessage msg = new MessageList();
+        private IScreenObjectLauncher launcher = null;
+        private IDataBroker broker = null;
+
         public static object Load(string sClassName)
         {
             return Activator.CreateInstance(Type.GetType("ScreenValidation." + sClassName + ", ScreenValidation", true));
@@ -25,7 +31,7 @@ namespace ScreenValidation.Tests
             var callOut = (IIlboCallOut)Load(sClassName);
             var ht = new Dictionary<string, object> { ["k"] = 1 };
             var given = ht;
-            ISessionManager manager = new SessionManager(), givenManager = manager;
+            ISessionManager givenManager = manager;
             IContext context = (IContext)callOut;
             Assert.True(callOut.Constructor_Start(ref ht));
             callOut.AddViewInfo_Start(ref ht);
@@ -75,10 +81,6 @@ namespace ScreenValidation.Tests
             var callOut = (IIlboCallOut)screen;
             var ht = new Dictionary<string, object>();
             IContext context = (IContext)screen;
-            ISessionManager manager = new SessionManager();
-            IMessage msg = manager.GetMessageObject();
-            IScreenObjectLauncher launcher = null;
-            IDataBroker broker = null;
             string sService = "svc";
             bool bServiceResult = true;
             string[] urls = new string[6];
@@ -101,10 +103,6 @@ namespace ScreenValidation.Tests
             var callOut = (IIlboCallOut)screen;
             var ht = new Dictionary<string, object>();
             IContext context = (IContext)screen;
-            ISessionManager manager = new SessionManager();
-            IMessage msg = manager.GetMessageObject();
-            IScreenObjectLauncher launcher = null;
-            IDataBroker broker = null;
             AsyncCallback cb = ar => { };
             var state = new VWRequestState();
             IAsyncResult result = Task.CompletedTask;
