@@ -10,8 +10,10 @@ using Xunit;
 
 namespace ScreenValidation.Tests
 {
-    // Jobs 1 to 9 of JOBS.md, each for both screen classes, loaded by name and called through
-    // their interfaces as the host does.
+    // Every hook the host calls while it serves a request: opening the screen, controls and data
+    // items, performing the task (also asynchronously), screen and task data, pre-processing,
+    // context values, resetting the controls and the error hook of each stage. Each runs for both
+    // screen classes, loaded by name and called through their interfaces as the host does.
     public class ScreenJobTests
     {
         // What the host hands the task hooks by ref; xunit makes a new instance for each test.
@@ -198,14 +200,40 @@ namespace ScreenValidation.Tests
         }
 
         [Theory, InlineData("ScreenValidationObject"), InlineData("smnvwscrvaladl")]
-        public void TaskServiceFailed(string sClassName)
+        public void StageFailed(string sClassName)
         {
-            var callOut = (IIlboCallOut)Load(sClassName);
+            object screen = Load(sClassName);
+            var callOut = (IIlboCallOut)screen;
             var ht = new Dictionary<string, object>();
-            string sService = "svc", sTargetURL;
+            IContext context = (IContext)screen;
+            string sService = "svc", sTargetURL, sControlID = "btn1", sLinkID = "L1", sItem = "qty", sValue = "7", sTab = "main", sTask = "save", sName = "mode";
+            long nInstance = 1;
+            object value = false;
+            XmlNode node = new XmlDocument().CreateElement("screen");
+            IAsyncResult result = Task.CompletedTask;
             Exception ex = new InvalidOperationException("service down"), given = ex;
             Assert.True(callOut.ExecuteService_ErrHdlr(ref sService, ref ex));
             Assert.True(callOut.PerformTask_ErrHdlr("btn1", "click", "", out sTargetURL, ref ht, ref ex));
+            callOut.AddViewInfo_ErrHdlr(ref ht, ref manager, ref context, ref ex);
+            callOut.InitializeControls_ErrHdlr(ref ht, ref ex);
+            Assert.Null(callOut.GetControl_ErrHdlr(ref ht, ref sControlID, ref ex));
+            callOut.SetDataItem_ErrHdlr(ref sLinkID, ref sItem, ref nInstance, ref sValue, ref ht, ref ex);
+            Assert.Equal(1, callOut.GetDataItemInstances_ErrHdlr(ref sLinkID, ref sItem, ref ht, ref ex));
+            Assert.Equal("", callOut.GetDataItem_ErrHdlr(ref sLinkID, ref sItem, ref nInstance, ref ht, ref ex));
+            Assert.True(callOut.BeginPerformTask_ErrHdlr(ar => { }, new VWRequestState(), ref ht, ref ex));
+            Assert.True(callOut.BeginExecuteService_ErrHdlr(ar => { }, new VWRequestState(), ref ex));
+            Assert.True(callOut.EndExecuteService_ErrHdlr(ref result, ref ex));
+            Assert.True(callOut.EndPerformTask_ErrHdlr(result, ref ht, ref ex));
+            callOut.UpdateScreenData_ErrHdlr(ref sTab, ref node, ref ht, ref ex);
+            callOut.GetScreenData_ErrHdlr(ref sTab, ref node, ref ht, ref ex);
+            callOut.GetTaskData_ErrHdlr(ref sTab, ref sTask, ref node, ref ex);
+            Assert.Equal("", callOut.GetDisplayURL_ErrHdlr(ref sTab, ref ex));
+            Assert.True(callOut.PreProcess1_ErrHdlr(ref ht, ref ex));
+            Assert.True(callOut.PreProcess2_ErrHdlr(ref ht, ref ex));
+            Assert.True(callOut.PreProcess3_ErrHdlr(ref ht, ref ex));
+            callOut.SetContextValue_ErrHdlr(ref sName, ref value, ref ht, ref ex);
+            Assert.Null(callOut.GetContextValue_ErrHdlr(ref sName, ref ht, ref ex));
+            callOut.ResetControls_ErrHdlr(ref ht, ref ex);
             Assert.Same(given, ex);
             Assert.Equal("service down", ex.Message);
         }

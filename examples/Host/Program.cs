@@ -1,5 +1,8 @@
 // Does the host runtime's part for one request: loads a screen class by name, holds it only
-// through its interfaces, and calls the hooks of jobs 1 to 10 of JOBS.md, printing each answer.
+// through its interfaces, and calls the hooks of opening the screen, controls and data items,
+// performing the task (also asynchronously), screen and task data, pre-processing, context
+// values and resetting the controls, then, with --error, every error hook and FillMessageObject,
+// printing each answer.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -84,10 +87,11 @@ namespace Host
             Show("GetControl_Start", callOut.GetControl_Start(ref ht, ref sControlID));
             Show("GetControl", ilbo.GetControl(sControlID));
             Show("GetControl_End", callOut.GetControl_End(ref ht, ref sControlID));
+            string sLinkID = "", sDataItemName = "", sValue = "";
+            long nInstance = 1;
             foreach (string[] item in items)
             {
-                string sLinkID = item[0], sDataItemName = item.Length > 1 ? item[1] : "", sValue = item.Length > 2 ? item[2] : "";
-                long nInstance = 1;
+                sLinkID = item[0]; sDataItemName = item.Length > 1 ? item[1] : ""; sValue = item.Length > 2 ? item[2] : "";
                 callOut.SetDataItem_Start(ref sLinkID, ref sDataItemName, ref nInstance, ref sValue, ref ht);
                 Returned("SetDataItem_Start");
                 ilbo.SetDataItem(sLinkID, sDataItemName, nInstance, sValue);
@@ -200,12 +204,41 @@ namespace Host
             callOut.ResetControls_End(ref ht);
             Returned("ResetControls_End");
 
-            // Jobs 9 and 10: the task's service failed; the error is recorded in the session.
+            // Jobs 9 and 10: the task's service failed, and every stage's error hook is called with
+            // the same exception; the error is recorded in the session.
             if (sError != null)
             {
                 Exception ex = new Exception(sError);
                 Show("ExecuteService_ErrHdlr", callOut.ExecuteService_ErrHdlr(ref sServiceName, ref ex));
                 Show("PerformTask_ErrHdlr", callOut.PerformTask_ErrHdlr(sControlID, sEventName, "", out sTargetURL, ref ht, ref ex));
+                callOut.AddViewInfo_ErrHdlr(ref ht, ref ISManager, ref ISMContext, ref ex);
+                Returned("AddViewInfo_ErrHdlr");
+                callOut.InitializeControls_ErrHdlr(ref ht, ref ex);
+                Returned("InitializeControls_ErrHdlr");
+                Show("GetControl_ErrHdlr", callOut.GetControl_ErrHdlr(ref ht, ref sControlID, ref ex));
+                callOut.SetDataItem_ErrHdlr(ref sLinkID, ref sDataItemName, ref nInstance, ref sValue, ref ht, ref ex);
+                Returned("SetDataItem_ErrHdlr");
+                Show("GetDataItemInstances_ErrHdlr", callOut.GetDataItemInstances_ErrHdlr(ref sLinkID, ref sDataItemName, ref ht, ref ex));
+                Show("GetDataItem_ErrHdlr", callOut.GetDataItem_ErrHdlr(ref sLinkID, ref sDataItemName, ref nInstance, ref ht, ref ex));
+                Show("BeginPerformTask_ErrHdlr", callOut.BeginPerformTask_ErrHdlr(cb, reqState, ref ht, ref ex));
+                Show("BeginExecuteService_ErrHdlr", callOut.BeginExecuteService_ErrHdlr(cb, reqState, ref ex));
+                Show("EndExecuteService_ErrHdlr", callOut.EndExecuteService_ErrHdlr(ref result, ref ex));
+                Show("EndPerformTask_ErrHdlr", callOut.EndPerformTask_ErrHdlr(result, ref ht, ref ex));
+                callOut.UpdateScreenData_ErrHdlr(ref sTabName, ref nodeScreenInfo, ref ht, ref ex);
+                Returned("UpdateScreenData_ErrHdlr");
+                callOut.GetScreenData_ErrHdlr(ref sTabName, ref nodeScreenInfo, ref ht, ref ex);
+                Returned("GetScreenData_ErrHdlr");
+                callOut.GetTaskData_ErrHdlr(ref sTabName, ref sEventName, ref nodeScreenInfo, ref ex);
+                Returned("GetTaskData_ErrHdlr");
+                Show("GetDisplayURL_ErrHdlr", callOut.GetDisplayURL_ErrHdlr(ref sTabName, ref ex));
+                Show("PreProcess1_ErrHdlr", callOut.PreProcess1_ErrHdlr(ref ht, ref ex));
+                Show("PreProcess2_ErrHdlr", callOut.PreProcess2_ErrHdlr(ref ht, ref ex));
+                Show("PreProcess3_ErrHdlr", callOut.PreProcess3_ErrHdlr(ref ht, ref ex));
+                callOut.SetContextValue_ErrHdlr(ref sContextName, ref sContextValue, ref ht, ref ex);
+                Returned("SetContextValue_ErrHdlr");
+                Show("GetContextValue_ErrHdlr", callOut.GetContextValue_ErrHdlr(ref sContextName, ref ht, ref ex));
+                callOut.ResetControls_ErrHdlr(ref ht, ref ex);
+                Returned("ResetControls_ErrHdlr");
                 Show("exception", ex.Message);
                 string sMethod = sClassName + " : PerformTask(sControlID = \"" + sControlID + "\", sEventName = \"" + sEventName + "\")";
                 screen.GetType().GetMethod("FillMessageObject").Invoke(screen, new object[] { sMethod, "ILBO0009", ex.Message });
