@@ -1403,7 +1403,7 @@ namespace ScreenValidation
             }
             catch (Exception exx)
             {
-                FillMessageObject("smnvwscrvalent : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("smnvwscrvalent : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1416,7 +1416,7 @@ namespace ScreenValidation
             }
             catch (Exception exx)
             {
-                FillMessageObject("smnvwscrvalent : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("smnvwscrvalent : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1511,7 +1511,7 @@ namespace ScreenValidation
             }
             catch (Exception exx)
             {
-                FillMessageObject("smnvwscrvalent : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("smnvwscrvalent : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1524,7 +1524,7 @@ namespace ScreenValidation
             }
             catch (Exception exx)
             {
-                FillMessageObject("smnvwscrvalent : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("smnvwscrvalent : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

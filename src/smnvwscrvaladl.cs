@@ -1631,10 +1631,6 @@ public class smnvwscrvaladl : IILBO, IContext,IIlboCallOut
             }
         }
 
-        /// <summary>
-        /// This step records code ILBO0011 under the text "PreProcess1()", although it belongs to
-        /// PreProcess2. Its messages therefore appear under the PreProcess1 entry.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1643,7 +1639,7 @@ public class smnvwscrvaladl : IILBO, IContext,IIlboCallOut
             }
             catch (Exception exx)
             {
-                FillMessageObject("smnvwscrvaladl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("smnvwscrvaladl : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1656,7 +1652,7 @@ public class smnvwscrvaladl : IILBO, IContext,IIlboCallOut
             }
             catch (Exception exx)
             {
-                FillMessageObject("smnvwscrvaladl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("smnvwscrvaladl : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1739,10 +1735,6 @@ public class smnvwscrvaladl : IILBO, IContext,IIlboCallOut
             }
         }
 
-        /// <summary>
-        /// This step records code ILBO0011 under the text "PreProcess1()", although it belongs to
-        /// PreProcess3.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1751,7 +1743,7 @@ public class smnvwscrvaladl : IILBO, IContext,IIlboCallOut
             }
             catch (Exception exx)
             {
-                FillMessageObject("smnvwscrvaladl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("smnvwscrvaladl : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1764,7 +1756,7 @@ public class smnvwscrvaladl : IILBO, IContext,IIlboCallOut
             }
             catch (Exception exx)
             {
-                FillMessageObject("smnvwscrvaladl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("smnvwscrvaladl : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
