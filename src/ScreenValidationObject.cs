@@ -50,8 +50,7 @@ namespace ScreenValidation
             try
             {
                 // The value is "" for every link, data item and instance.
-                string a_sValue = "";
-                return a_sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -136,8 +135,7 @@ namespace ScreenValidation
             {
                 // Reports exactly one instance for every link and data item, so a caller looping
                 // over instances visits one, and GetDataItem returns "" for it.
-                long a_nInstances = 1;
-                return a_nInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -238,8 +236,7 @@ namespace ScreenValidation
         {
             try
             {
-                string a_sTargetURL = "";
-                return a_sTargetURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1869,8 +1866,7 @@ namespace ScreenValidation
         {
             try
             {
-                string a_sTargetURL = "";
-                return a_sTargetURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1883,8 +1879,7 @@ namespace ScreenValidation
         {
             try
             {
-                string a_sTargetURL = "";
-                return a_sTargetURL;
+                return "";
             }
             catch (Exception exx)
             {
