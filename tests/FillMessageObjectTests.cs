@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ScreenValidation.Tests
 {
-    // Job 10: FillMessageObject records into the message list of the session's "SessionManager".
+    // FillMessageObject records into the message list of the session's "SessionManager".
     public class FillMessageObjectTests : IDisposable
     {
         private static void SetContext(string sKey, SessionManager manager)
@@ -22,7 +22,7 @@ namespace ScreenValidation.Tests
 
         private static void Fill(string sClassName, string sMethod, string sMessage)
         {
-            object screen = ScreenJobTests.Load(sClassName);
+            object screen = ScreenHookTests.Load(sClassName);
             screen.GetType().GetMethod("FillMessageObject").Invoke(screen, new object[] { sMethod, "ILBO0009", sMessage });
         }
 

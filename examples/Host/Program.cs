@@ -67,7 +67,7 @@ namespace Host
             IDataBroker IDBroker = null;
             string sTargetURL, sServiceName = sEventName, sTabName = "main", sVariable = sControlID, sContextName = "mode";
 
-            // Job 1: open the screen.
+            // Open the screen.
             Show("Constructor_Start", callOut.Constructor_Start(ref ht));
             callOut.AddViewInfo_Start(ref ht);
             Returned("AddViewInfo_Start");
@@ -83,7 +83,7 @@ namespace Host
             Show("Constructor_After_InitializeControls", callOut.Constructor_After_InitializeControls(ref ht));
             Show("Constructor_End", callOut.Constructor_End(ref ht));
 
-            // Job 2: the control, then each data item set and read back.
+            // The control, then each data item set and read back.
             Show("GetControl_Start", callOut.GetControl_Start(ref ht, ref sControlID));
             Show("GetControl", ilbo.GetControl(sControlID));
             Show("GetControl_End", callOut.GetControl_End(ref ht, ref sControlID));
@@ -108,7 +108,7 @@ namespace Host
             Show("GetVariable(ref, ref)", callOut.GetVariable(ref sVariable, ref ht));
             Show("GetVariable", ilbo.GetVariable(sVariable));
 
-            // Job 3: perform the task.
+            // Perform the task.
             bool bServiceResult = true;
             Show("PerformTask_Start", callOut.PerformTask_Start(sControlID, sEventName, "", out sTargetURL, ref ht));
             Show("PerformTask_After_Context", callOut.PerformTask_After_Context(sControlID, sEventName, "", out sTargetURL, ref ht, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
@@ -120,7 +120,7 @@ namespace Host
             Show("PerformTask", ilbo.PerformTask(sControlID, sEventName, "", out sTargetURL));
             Show("PerformTask target URL", sTargetURL);
 
-            // Job 4: perform the task asynchronously.
+            // Perform the task asynchronously.
             AsyncCallback cb = ar => { };
             var reqState = new VWRequestState();
             IAsyncResult result = Task.CompletedTask;
@@ -136,7 +136,7 @@ namespace Host
             Show("EndPerformTask_End", callOut.EndPerformTask_End(result, ref ht, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
             Show("BeginPerformTask_After_ExecuteService", callOut.BeginPerformTask_After_ExecuteService(cb, reqState, ref ht, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
 
-            // Job 5: screen and task data, built from the data items, and the display URL.
+            // Screen and task data, built from the data items, and the display URL.
             var doc = new XmlDocument();
             XmlNode nodeScreenInfo = doc.AppendChild(doc.CreateElement("screen"));
             foreach (string[] item in items)
@@ -171,7 +171,7 @@ namespace Host
             Show("GetDisplayURL", ilbo.GetDisplayURL(sTabName));
             Show("GetDisplayURL_End", callOut.GetDisplayURL_End(ref sTabName));
 
-            // Job 6: pre-process.
+            // Pre-process.
             Show("PreProcess1_Start", callOut.PreProcess1_Start(ref ht));
             Show("PreProcess1", ilbo.PreProcess1());
             Show("PreProcess1_End", callOut.PreProcess1_End(ref ht));
@@ -184,7 +184,7 @@ namespace Host
             Show("PreProcess3_After_ExecuteService", callOut.PreProcess3_After_ExecuteService(ref ht));
             Show("PreProcess3_End", callOut.PreProcess3_End(ref ht));
 
-            // Job 7: context values.
+            // Context values.
             object sContextValue = sEventName;
             callOut.SetContextValue_Start(ref sContextName, ref sContextValue, ref ht);
             Returned("SetContextValue_Start");
@@ -196,7 +196,7 @@ namespace Host
             Show("GetContextValue", context.GetContextValue(sContextName));
             Show("GetContextValue_End", callOut.GetContextValue_End(ref sContextName, ref ht));
 
-            // Job 8: reset the controls.
+            // Reset the controls.
             callOut.ResetControls_Start(ref ht);
             Returned("ResetControls_Start");
             ilbo.ResetControls();
@@ -204,7 +204,7 @@ namespace Host
             callOut.ResetControls_End(ref ht);
             Returned("ResetControls_End");
 
-            // Jobs 9 and 10: the task's service failed, and every stage's error hook is called with
+            // The task's service failed, and every stage's error hook is called with
             // the same exception; the error is recorded in the session.
             if (sError != null)
             {

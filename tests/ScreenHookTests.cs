@@ -14,7 +14,7 @@ namespace ScreenValidation.Tests
     // items, performing the task (also asynchronously), screen and task data, pre-processing,
     // context values, resetting the controls and the error hook of each stage. Each runs for both
     // screen classes, loaded by name and called through their interfaces as the host does.
-    public class ScreenJobTests
+    public class ScreenHookTests
     {
         // What the host hands the task hooks by ref; xunit makes a new instance for each test.
         private ISessionManager manager = new SessionManager();
